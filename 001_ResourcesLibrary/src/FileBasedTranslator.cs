@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using ResourcesLibrary.Models;
+
+namespace ResourcesLibrary
+{
+    public class FileBasedTranslator : TranslatorBase
+    {
+        readonly Dictionaries _dictionaries;
+        private readonly string _path;
+
+        private CultureInfo _currentCulture;
+        private Dictionary<string, string> _currentDictionary;
+        public FileBasedTranslator(string path)
+        {
+            _path = path;
+            _dictionaries = new Dictionaries();
+        }
+
+        public override void Init(string familyName)
+        {
+            // Translation files are read from <path>/<familyName>/localization.
+            _dictionaries.InitDictionariesFromDirectory(Path.Combine(_path, familyName, "localization"));
+            if (_currentCulture == null)
+            {
+                SetCulture(CultureInfo.InvariantCulture);
+            }
+
+            // The dictionary is chosen once here by two-letter language code, so a later
+            // SetCulture has no effect until Init runs again.
+            _currentDictionary = _dictionaries.GetDictionary(_currentCulture.TwoLetterISOLanguageName);
+        }
+
+        public override void SetCulture(CultureInfo culture)
+        {
+            _currentCulture = culture;
+        }
+
+        public override string TranslateLogic(string key, string defaultValue)
+        {
+            // Before Init the dictionary is null, so every key falls back to the shared default
+            // and then to defaultValue.
+            if (_currentDictionary?.TryGetValue(key, out var value) ?? false)
+            {
+                return value;
+            }
+
+            return StaticLoc.ResourceManager.GetString(key) ?? defaultValue;
+        }
+    }
+
+}
