@@ -1,0 +1,9 @@
+namespace MapControl.Enums;
+
+public enum DrawingMode
+{
+    None,
+    Circle,
+    Rectangle,
+    Polygon
+}
