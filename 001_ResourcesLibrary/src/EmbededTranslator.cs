@@ -11,11 +11,12 @@ public class EmbededTranslator: TranslatorBase
     public override void Init(string familyName)
     {
         // Resources are looked up under the family's name, ignoring case; a family with no
-        // matching resources yields no text here, so lookups fall to the shared defaults.
-        _resourceManager = new ResourceManager($"ResourcesLibrary.Configurations.{familyName}.localization.Localizations", typeof(Translator).Assembly)
-        {
-            IgnoreCase = true
-        };
+        // matching resources gets no resource manager, so lookups fall to the shared defaults.
+        var baseName = $"ResourcesLibrary.Configurations.{familyName}.localization.Localizations";
+        var assembly = typeof(Translator).Assembly;
+        _resourceManager = assembly.GetManifestResourceNames().Any(n => n.Equals(baseName + ".resources", StringComparison.OrdinalIgnoreCase))
+            ? new ResourceManager(baseName, assembly) { IgnoreCase = true }
+            : null;
         // A culture set before Init is kept; only an unset one becomes invariant.
         if (_currentCulture == null)
         {
