@@ -22,24 +22,21 @@ namespace ResourcesLibrary
         {
             // Translation files are read from <path>/<familyName>/localization.
             _dictionaries.InitDictionariesFromDirectory(Path.Combine(_path, familyName, "localization"));
-            if (_currentCulture == null)
-            {
-                SetCulture(CultureInfo.InvariantCulture);
-            }
-
-            // The dictionary is chosen once here by two-letter language code, so a later
-            // SetCulture has no effect until Init runs again.
-            _currentDictionary = _dictionaries.GetDictionary(_currentCulture.TwoLetterISOLanguageName);
+            // A culture set before Init is kept; only an unset one becomes invariant.
+            SetCulture(_currentCulture ?? CultureInfo.InvariantCulture);
         }
 
         public override void SetCulture(CultureInfo culture)
         {
             _currentCulture = culture;
+            // The dictionary is chosen by two-letter language code of the files loaded so far, so
+            // a culture set after Init takes effect at once.
+            _currentDictionary = _dictionaries.GetDictionary(culture?.TwoLetterISOLanguageName);
         }
 
         public override string TranslateLogic(string key, string defaultValue)
         {
-            // Before Init the dictionary is null, so every key falls back to the shared default
+            // Before Init the dictionary is empty, so every key falls back to the shared default
             // and then to defaultValue.
             if (_currentDictionary?.TryGetValue(key, out var value) ?? false)
             {
