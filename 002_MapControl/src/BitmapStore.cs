@@ -76,6 +76,9 @@ internal static class BitmapStore
 
                 await responseStream.CopyToAsync(memoryStream).ConfigureAwait(false);
 
+                // Copying left the buffer at its end; encoding for the cache reads it from the start.
+                memoryStream.Position = 0;
+
                 await SaveCacheImageAsync(memoryStream, uri).ConfigureAwait(false);
 
                 // Encoding for the cache moved the stream to its end, so it must be rewound before
