@@ -33,8 +33,7 @@ namespace ResourcesLibrary
             // Capitalises the first character, so "español" becomes "Español"; an empty name
             // throws here.
             var first = name.Substring(0, 1).ToUpper();
-            var rest = name;
-            return first + rest.Substring(1, rest.Length - 1);
+            return first + name.Substring(1);
         }
     }
 }

@@ -165,23 +165,23 @@ namespace ResourcesLibrary
                 return null;
             }
 
-            string tooltip = string.Empty;
+            string text = string.Empty;
             if (!string.IsNullOrEmpty(parameterId))
             {
                 // The parameter-specific key, e.g. "Speed[ParameterId:12] (Tooltip)", takes
                 // precedence over the generic "Speed (Tooltip)".
-                tooltip = TranslateLogic($"{key}[ParameterId:{parameterId}] ({objectName})", string.Empty);
+                text = TranslateLogic($"{key}[ParameterId:{parameterId}] ({objectName})", string.Empty);
             }
 
             // An empty result, including the empty default, falls back to the generic key.
-            if (string.IsNullOrEmpty(tooltip))
+            if (string.IsNullOrEmpty(text))
             {
-                tooltip = TranslateLogic($"{key} ({objectName})", string.Empty);
+                text = TranslateLogic($"{key} ({objectName})", string.Empty);
             }
 
             if (parameters.Length == 0)
             {
-                return tooltip;
+                return text;
             }
 
             try
@@ -189,11 +189,11 @@ namespace ResourcesLibrary
                 // Named placeholders map to positions, so parameters must come in the order min,
                 // max, def. For example "From {min} to {max}" with (1, 10, 5) gives "From 1 to
                 // 10". A format error returns the text unformatted.
-                return string.Format(tooltip.Replace("{min}", "{0}").Replace("{max}", "{1}").Replace("{def}", "{2}"), parameters);
+                return string.Format(text.Replace("{min}", "{0}").Replace("{max}", "{1}").Replace("{def}", "{2}"), parameters);
             }
             catch
             {
-                return tooltip;
+                return text;
             }
         }
     }
